@@ -1,0 +1,39 @@
+using UnityEngine;
+
+public partial class Pointer : MonoBehaviour
+{
+    #region Private Fields
+
+    private bool isUp;
+
+    #endregion
+
+    void Start()
+    {
+        temp = finalPosition;
+        Invoke("ResetPosition", 0.5f);
+    }
+
+    void Update()
+    {
+        // Lerp with deltaTime eases toward the target each frame, so the pointer slows near it and
+        // may never reach it before flipping.
+        transform.localPosition = Vector3.Lerp(transform.localPosition, temp, Time.deltaTime);
+    }
+    void ResetPosition()
+    {
+        isUp = !isUp;
+
+        if (isUp)
+        {
+            temp = initPosition;
+        }
+        else
+        {
+            temp = finalPosition;
+        }
+
+        // Reschedules itself, toggling targets every half second forever.
+        Invoke("ResetPosition", 0.5f);
+    }
+}
