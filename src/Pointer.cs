@@ -2,9 +2,12 @@ using UnityEngine;
 
 public partial class Pointer : MonoBehaviour
 {
+    public Vector3 initPosition, finalPosition;
+
     #region Private Fields
 
     private bool isUp;
+    private Vector3 temp;
 
     #endregion
 
