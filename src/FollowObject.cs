@@ -15,7 +15,7 @@ public class FollowObject : MonoBehaviour
 
 		// Moves only while beyond distance; Speed is units per second via deltaTime.
 		if ((transform.position-mTarget.position).magnitude > distance) {
-			transform.Translate (mLookDirection * Time.deltaTime * Speed);
+			transform.Translate (mLookDirection * Time.deltaTime * Speed, Space.World);
 		}
 	}
 }

@@ -11,6 +11,10 @@ public class watchvideo : MonoBehaviour {
 		ConsoliAds.onRewardedVideoAdCompletedEvent += onRewardedVideoCompleted;
 		ConsoliAds.Instance.LoadRewarded(11);
 	}
+
+	void OnDestroy () {
+		ConsoliAds.onRewardedVideoAdCompletedEvent -= onRewardedVideoCompleted;
+	}
 	
 	void Update () {
 	

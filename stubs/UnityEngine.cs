@@ -18,12 +18,14 @@ public class Transform
 {
     public Vector3 position;
     public ref Vector3 localPosition => ref position;
-    public void Translate(Vector3 translation) => position += translation;
+    public void Translate(Vector3 translation, Space relativeTo) => position += translation;
     public void RotateAround(Vector3 point, Vector3 axis, float angle) => position = point +
         Vector3.Transform(position - point, Quaternion.CreateFromAxisAngle(Vector3.Normalize(axis), angle * MathF.PI / 180));
 }
 
 public class GameObject;
+
+public enum Space { World }
 
 // Behaviours that share a transform are on one object.
 public class MonoBehaviour
