@@ -7,13 +7,13 @@ public partial class Pointer : MonoBehaviour
     #region Private Fields
 
     private bool isUp;
-    private Vector3 temp;
+    private Vector3 target;
 
     #endregion
 
     void Start()
     {
-        temp = finalPosition;
+        target = finalPosition;
         Invoke("ResetPosition", 0.5f);
     }
 
@@ -21,7 +21,7 @@ public partial class Pointer : MonoBehaviour
     {
         // Lerp with deltaTime eases toward the target each frame, so the pointer slows near it and
         // may never reach it before flipping.
-        transform.localPosition = Vector3.Lerp(transform.localPosition, temp, Time.deltaTime);
+        transform.localPosition = Vector3.Lerp(transform.localPosition, target, Time.deltaTime);
     }
     void ResetPosition()
     {
@@ -29,11 +29,11 @@ public partial class Pointer : MonoBehaviour
 
         if (isUp)
         {
-            temp = initPosition;
+            target = initPosition;
         }
         else
         {
-            temp = finalPosition;
+            target = finalPosition;
         }
 
         // Reschedules itself, toggling targets every half second forever.
