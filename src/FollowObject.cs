@@ -11,11 +11,11 @@ public class FollowObject : MonoBehaviour
 
 	void Update ()
 	{
-		Vector3 mLookDirection = (mTarget.position - transform.position).normalized;
+		Vector3 lookDirection = (mTarget.position - transform.position).normalized;
 
 		// Moves only while beyond distance; Speed is units per second via deltaTime.
 		if ((transform.position-mTarget.position).magnitude > distance) {
-			transform.Translate (mLookDirection * Time.deltaTime * Speed, Space.World);
+			transform.Translate (lookDirection * Time.deltaTime * Speed, Space.World);
 		}
 	}
 }
