@@ -18,7 +18,7 @@ public class FullScreenOption : MonoBehaviour
                 var size = Screen.currentResolution;
                 // Goes full screen at the monitor's current desktop resolution, not the last
                 // windowed size.
-                Screen.SetResolution(size.width, Screen.currentResolution.height, true);
+                Screen.SetResolution(size.width, size.height, true);
             }
         }
     }
